@@ -1,0 +1,187 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace moa2d1_41.Tests
+{
+	/// <summary>Drives the program's forms as a user would: menus, handlers, and answers to its modal dialogs.</summary>
+	static class Ui
+	{
+		const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+		/// <summary>A field, private ones of base classes included.</summary>
+		public static T Get<T>(object target, string field)
+		{
+			for (Type type = target.GetType(); ; type = type.BaseType)
+			{
+				FieldInfo info = type.GetField(field, Any);
+				if (info != null) return (T)info.GetValue(target);
+			}
+		}
+
+		/// <summary>Calls a private handler such as menuItem2_Click(sender, e) or a private method.</summary>
+		public static object Call(object target, string method, params object[] args)
+		{
+			try { return target.GetType().GetMethod(method, Any).Invoke(target, args); }
+			catch (TargetInvocationException e) { throw e.InnerException; }
+		}
+
+		public static void Click(object target, string handler)
+		{
+			Call(target, handler, null, EventArgs.Empty);
+		}
+
+		public static void Menu(object target, string item)
+		{
+			Get<MenuItem>(target, item).PerformClick();
+		}
+
+		public static void Pump(int ms = 0)
+		{
+			Stopwatch watch = Stopwatch.StartNew();
+			do
+			{
+				Application.DoEvents();
+				Thread.Sleep(5);
+			} while (watch.ElapsedMilliseconds < ms);
+		}
+
+		/// <summary>MainForm created and shown as Main creates it.</summary>
+		public static MainForm Start()
+		{
+			MainForm main = new MainForm();
+			main.Show();
+			Pump();
+			return main;
+		}
+
+		/// <summary>Closes the main window, answering its confirmation with Yes.</summary>
+		public static void Quit(MainForm main)
+		{
+			using (new Dialogs().Box(DialogResult.Yes))
+			{
+				main.Close();
+			}
+			main.Dispose();
+		}
+
+		/// <summary>Opens a video through ファイル > 映像を開く, answering the file dialog.</summary>
+		public static VideoForm Open(MainForm main, string path)
+		{
+			using (new Dialogs().File(Get<FileDialog>(main, "openVideoFileDialog"), path))
+			{
+				Menu(main, "menuItem2");
+			}
+			Pump(50);
+			return main.VForm;
+		}
+
+		static string video;
+
+		/// <summary>A 2 s, 10 fps, 320x240 test video, made once per run with ffmpeg.</summary>
+		public static string Video
+		{
+			get
+			{
+				if (video == null)
+				{
+					string dir = Path.Combine(Path.GetTempPath(), "moa2d-tests-" + Process.GetCurrentProcess().Id);
+					Directory.CreateDirectory(dir);
+					video = Path.Combine(dir, "ball.avi");
+					Process p = Process.Start(new ProcessStartInfo("ffmpeg", "-v error -y -f lavfi -i testsrc=duration=2:size=320x240:rate=10 \"" + video + "\"") { UseShellExecute = false });
+					p.WaitForExit();
+					Assert.Equal(0, p.ExitCode);
+				}
+				return video;
+			}
+		}
+
+		public static string TempFile(string name)
+		{
+			return Path.Combine(Path.GetDirectoryName(Video), name);
+		}
+	}
+
+	/// <summary>
+	/// Answers the modal dialogs (message boxes, file dialogs, the program's own) that an action shows, in
+	/// order, from a timer on the UI thread. Disposing it checks that every answer was used.
+	/// </summary>
+	sealed class Dialogs : IDisposable
+	{
+		readonly Queue<KeyValuePair<Func<Form, bool>, Action<Form>>> answers = new Queue<KeyValuePair<Func<Form, bool>, Action<Form>>>();
+		readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+		readonly Stopwatch watch = Stopwatch.StartNew();
+		/// <summary>The captions and texts of the dialogs answered, in order.</summary>
+		public readonly List<string> Seen = new List<string>();
+		Form answered;
+
+		public Dialogs()
+		{
+			timer.Interval = 30;
+			timer.Tick += Tick;
+			timer.Start();
+		}
+
+		public Dialogs Then(Func<Form, bool> match, Action<Form> act)
+		{
+			answers.Enqueue(new KeyValuePair<Func<Form, bool>, Action<Form>>(match, act));
+			return this;
+		}
+
+		public Dialogs Box(DialogResult answer)
+		{
+			return Then(f => f.GetType().Name == "MessageBoxForm", f => f.DialogResult = answer);
+		}
+
+		public Dialogs File(FileDialog dialog, string path)
+		{
+			return Then(f => Ui.Get<Button>(dialog, "openSaveButton").FindForm() == f, f =>
+			{
+				Ui.Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
+				Ui.Get<Button>(dialog, "openSaveButton").PerformClick();
+			});
+		}
+
+		public Dialogs Form<T>(Action<T> act) where T : Form
+		{
+			return Then(f => f is T, f => act((T)f));
+		}
+
+		void Tick(object sender, EventArgs e)
+		{
+			Form top = null;
+			foreach (Form f in new ArrayList(Application.OpenForms))
+			{
+				if (f.Visible && f.Modal) top = f;
+			}
+			// A dialog once answered is offered again only after another one has come over it.
+			if (top != answered) answered = null;
+			if (top == null || top == answered) return;
+			if (answers.Count == 0 || !answers.Peek().Key(top))
+			{
+				// A dialog that nothing here answers would hang the test: cancel it after a while.
+				if (watch.ElapsedMilliseconds > 20000) top.DialogResult = DialogResult.Cancel;
+				return;
+			}
+			Action<Form> act = answers.Dequeue().Value;
+			answered = top;
+			string text = top.GetType().Name == "MessageBoxForm" ? Ui.Get<string>(top, "msgbox_text") : "";
+			Seen.Add(top.Text + (text != "" ? ": " + text : ""));
+			top.BeginInvoke(new MethodInvoker(() => act(top)));
+		}
+
+		public void Dispose()
+		{
+			timer.Dispose();
+			Assert.True(answers.Count == 0, answers.Count + " dialog(s) never came; seen: " + string.Join(" | ", Seen));
+		}
+	}
+}
