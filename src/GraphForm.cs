@@ -1688,10 +1688,7 @@ namespace moa2d1_41
 			}
 			else if (VForm.anaMode == 1)
 			{
-				// In one-dimensional mode the black zero line also depends on xRadioButton. That
-				// button stays at its default checked state unless the two-dimensional group has
-				// been used.
-				if (radioButton1.Checked == false && xRadioButton.Checked == false)
+				if (radioButton1.Checked == false)
 				{
 					g.DrawLine(penBlack, 0, xD_yZeroPoint, graphPanel2.Width, xD_yZeroPoint);
 				}

@@ -627,6 +627,7 @@ namespace moa2d1_41
 			this.peComboBox.Size = new System.Drawing.Size(104, 20);
 			this.peComboBox.TabIndex = 8;
 			this.peComboBox.Tag = "";
+			this.peComboBox.SelectedIndexChanged += new System.EventHandler(this.peComboBox_SelectedIndexChanged);
 			// 
 			// kepeRadioButton
 			// 
@@ -1046,6 +1047,11 @@ namespace moa2d1_41
 		}
 
 		private void kepeRadioButton_CheckedChanged(object sender, System.EventArgs e)
+		{
+			rcWritingGraph();
+		}
+
+		private void peComboBox_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			rcWritingGraph();
 		}

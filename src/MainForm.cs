@@ -500,7 +500,7 @@ namespace moa2d1_41
 				// StreamWriterの書き込み。書き込んだら、必ず閉じる。
 				sw.Write("ファイル名\n" + fullVideoName + ",\n\n");
 				sw.Write("時間(秒)(動画の頭から),X座標,Y座標,\n");
-				for(int i=0 ; i<VForm.AllFrame ; i++)
+				for(int i=0 ; i<=VForm.AllFrame ; i++)
 				{
 					// A frame whose X is -1 has not been marked and is left out of the file.
 					if(VForm.PosData[i,0]!=-1)
@@ -647,7 +647,7 @@ namespace moa2d1_41
 						// The saved rows must appear in ascending time order, because mt only
 						// moves forward as frames match. Once mt reaches the last row it stays
 						// there, so a later frame with the same time gets the last position again.
-						for(int i=0 ; i<VForm.AllFrame ; i++)
+						for(int i=0 ; i<=VForm.AllFrame ; i++)
 						{
 							if(VForm.TimeTable[i]==double.Parse(setTime[mt]))
 							{
@@ -694,7 +694,7 @@ namespace moa2d1_41
 									TryReadFile();
 							
 									int mt=0;
-									for(int i=0 ; i<VForm.AllFrame ; i++)
+									for(int i=0 ; i<=VForm.AllFrame ; i++)
 									{
 										if(VForm.TimeTable[i]==double.Parse(setTime[mt]))
 										{

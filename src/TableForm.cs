@@ -1001,10 +1001,9 @@ namespace moa2d1_41 {
                 preTableButton.Enabled = true;
             }
 
-            // Next stays enabled while the last index on this page is below protCount. With
-            // protCount 25 it is enabled on the page at 0 (19 < 25) and disabled on the page at 20
-            // (39 < 25 is false).
-            if (VForm.nextTable + 19 < VForm.protCount)
+            // Next stays enabled while rows remain after this page. With protCount 25 it is
+            // enabled on the page at 0 (20 < 25) and disabled on the page at 20 (40 < 25 is false).
+            if (VForm.nextTable + 20 < VForm.protCount)
             {
                 nextTableButton.Enabled = true;
             }
@@ -1031,10 +1030,7 @@ namespace moa2d1_41 {
                         }
                         else
                         {
-                            // On every page but the first, the first cell shows the sum of the
-                            // previous entry and this one. For example, Data[19] = 0.4 and
-                            // Data[20] = 0.5 shows 0.9 at the top of the second page.
-                            disLabel1.Text = (Data[i - 1] + Data[i]).ToString();
+                            disLabel1.Text = Data[i].ToString();
                             timeLabel1.Text = VForm.TimeData[i].ToString();
                         }
                     }

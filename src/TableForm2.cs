@@ -933,6 +933,7 @@ namespace moa2d1_41
 			this.peComboBox.Size = new System.Drawing.Size(104, 20);
 			this.peComboBox.TabIndex = 105;
 			this.peComboBox.Tag = "";
+			this.peComboBox.SelectedIndexChanged += new System.EventHandler(this.peComboBox_SelectedIndexChanged);
 			// 
 			// TableForm2
 			// 
@@ -1019,9 +1020,9 @@ namespace moa2d1_41
 			}
 			
 			// Next stays enabled while rows remain after this page. With protCount 45: at
-			// nextTable 20, 39 < 45 and it is enabled; at nextTable 40, 59 is not below 45 and it
+			// nextTable 20, 40 < 45 and it is enabled; at nextTable 40, 60 is not below 45 and it
 			// is disabled.
-			if(VForm.nextTable+19<VForm.protCount)
+			if(VForm.nextTable+20<VForm.protCount)
 			{
 				nextTableButton.Enabled=true;
 			}
@@ -1046,7 +1047,7 @@ namespace moa2d1_41
 						}
 						else
 						{
-							eLabel1.Text=(Data[a-1]+Data[a]).ToString();
+							eLabel1.Text=Data[a].ToString();
 							timeLabel1.Text=VForm.TimeData[a].ToString();
 						}
 					}
@@ -1508,6 +1509,11 @@ namespace moa2d1_41
 		}
 		//ラジオボタンにはいったとき
 		private void kepeRadioButton_CheckedChanged(object sender, System.EventArgs e)
+		{
+			WriteData();
+		}
+		//位置エネルギーのモデルを選んだとき
+		private void peComboBox_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			WriteData();
 		}

@@ -1256,7 +1256,7 @@ namespace moa2d1_41
 			}
 			//配列に時系列データ（設定されたフレーム画像を再生したときの時刻）
 			//を格納してます
-			for (int i = 0;i < AllFrame;i++) {
+			for (int i = 0;i <= AllFrame;i++) {
 				if (PosData[i, 0] != -1) {
 					zeroFrame = Math.Min(TimeTable[i],zeroFrame);
 					protStartTime = Math.Min(TimeTable[i],zeroFrame);
@@ -1330,9 +1330,7 @@ namespace moa2d1_41
 			}
 			
 			for (int i = 0;i < protCount;i++) {
-				// This compares with the marker rather than testing each entry, so unfilled
-				// -1.1111 entries can enter the max and min.
-				if (MaxX != -1.1111) {
+				if (xDisData[i] != -1.1111) {
 					MaxX = Math.Max(xDisData[i],MaxX);
 					MinX = Math.Min(xDisData[i],MinX);
 					MaxY = Math.Max(yDisData[i],MaxY);
@@ -1377,8 +1375,7 @@ namespace moa2d1_41
 				if (DisData[i+1] != -1.1111 && DisData[i-1] != -1.1111) {
 					VelData[i] = Math.Floor((DisData[i+1] - DisData[i-1]) / (TimeData[i+1] - TimeData[i-1]) * 100 + 0.5) / 100;
 					KEData[i] = Math.Floor(mass * VelData[i] * VelData[i] / 2 * 100 + 0.5) / 100;
-					// In this sum the potential term is subtracted from the kinetic energy.
-					KePeData[i] = Math.Floor((KEData[i] - yPEData[i]) * 100 + 0.5) / 100;
+					KePeData[i] = Math.Floor((KEData[i] + yPEData[i]) * 100 + 0.5) / 100;
 				}
 			}
 			for (int i = 0;i < protCount;i++) {

@@ -84,6 +84,29 @@ namespace moa2d1_41.Tests
 			return main.VForm;
 		}
 
+		/// <summary>Clicks the picture box at each point in turn; each click moves on MoveRate frames.</summary>
+		public static void Plot(VideoForm video, params int[] xy)
+		{
+			for (int i = 0; i < xy.Length; i += 2)
+			{
+				MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, xy[i], xy[i + 1], 0);
+				Call(video, "pictureBox1_MouseDown", video.pictureBox1, click);
+				Call(video, "pictureBox1_MouseUp", video.pictureBox1, click);
+			}
+		}
+
+		/// <summary>Sets the reference length: 設定開始, two clicks, the length and its unit, 設定完了.</summary>
+		public static void Scale(VideoForm video, int pixels, string length, string unit)
+		{
+			Button button = Get<Button>(video, "scallButton");
+			button.PerformClick();
+			foreach (int x in new[] { 10, 10 + pixels })
+				Call(video, "pictureBox1_MouseDown", video.pictureBox1, new MouseEventArgs(MouseButtons.Left, 1, x, 20, 0));
+			video.scallTextBox.Text = length;
+			Get<ComboBox>(video, "comboBox").SelectedItem = unit;
+			button.PerformClick();
+		}
+
 		static string video;
 
 		/// <summary>A 2 s, 10 fps, 320x240 test video, made once per run with ffmpeg.</summary>
