@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -105,6 +106,17 @@ namespace moa2d1_41.Tests
 			video.scallTextBox.Text = length;
 			Get<ComboBox>(video, "comboBox").SelectedItem = unit;
 			button.PerformClick();
+		}
+
+		/// <summary>What the screen shows of a control now (points drawn with CreateGraphics included).</summary>
+		public static Bitmap Screen(Control control)
+		{
+			Bitmap shot = new Bitmap(control.Width, control.Height);
+			using (Graphics g = Graphics.FromImage(shot))
+			{
+				g.CopyFromScreen(control.PointToScreen(Point.Empty), Point.Empty, control.Size);
+			}
+			return shot;
 		}
 
 		static string video;
