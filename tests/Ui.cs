@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -108,15 +109,24 @@ namespace moa2d1_41.Tests
 			button.PerformClick();
 		}
 
-		/// <summary>What the screen shows of a control now (points drawn with CreateGraphics included).</summary>
+		[DllImport("gdi32.dll")]
+		static extern long BitBlt(IntPtr hdcDest, int nXDest, int nYDest, int nWidth, int nHeight, IntPtr hdcSrc, int nXSrc, int nYSrc, int dwRop);
+
+		/// <summary>What a control's client area shows now (points drawn with CreateGraphics included).</summary>
 		public static Bitmap Screen(Control control)
 		{
-			Bitmap shot = new Bitmap(control.Width, control.Height);
-			using (Graphics g = Graphics.FromImage(shot))
+			using (Graphics source = control.CreateGraphics())
 			{
-				g.CopyFromScreen(control.PointToScreen(Point.Empty), Point.Empty, control.Size);
+				Bitmap shot = new Bitmap(control.ClientSize.Width, control.ClientSize.Height, source);
+				using (Graphics target = Graphics.FromImage(shot))
+				{
+					IntPtr from = source.GetHdc(), to = target.GetHdc();
+					BitBlt(to, 0, 0, shot.Width, shot.Height, from, 0, 0, 0x00CC0020);
+					source.ReleaseHdc(from);
+					target.ReleaseHdc(to);
+				}
+				return shot;
 			}
-			return shot;
 		}
 
 		static string video;
@@ -178,10 +188,16 @@ namespace moa2d1_41.Tests
 
 		public Dialogs File(FileDialog dialog, string path)
 		{
-			return Then(f => Ui.Get<Button>(dialog, "openSaveButton").FindForm() == f, f =>
+			return Press(dialog, "openSaveButton", f => Ui.Get<ComboBox>(dialog, "fileNameComboBox").Text = path);
+		}
+
+		/// <summary>Presses a common dialog's button (a field of the dialog), after an optional entry.</summary>
+		public Dialogs Press(CommonDialog dialog, string button, Action<Form> enter = null)
+		{
+			return Then(f => Ui.Get<Button>(dialog, button).FindForm() == f, f =>
 			{
-				Ui.Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
-				Ui.Get<Button>(dialog, "openSaveButton").PerformClick();
+				if (enter != null) enter(f);
+				Ui.Get<Button>(dialog, button).PerformClick();
 			});
 		}
 
