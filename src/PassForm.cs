@@ -108,7 +108,7 @@ namespace moa2d1_41
 			this.MinimizeBox = false;
 			this.Name = "PassForm";
 			this.ShowInTaskbar = false;
-			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "パスワード";
 			this.ResumeLayout(false);
 

@@ -237,7 +237,7 @@ namespace moa2d1_41
 			this.MinimizeBox = false;
 			this.Name = "SetUpForm";
 			this.ShowInTaskbar = false;
-			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "環境設定";
 			this.Load += new System.EventHandler(this.SetUpForm_Load);
 			this.resultGroupBox.ResumeLayout(false);

@@ -96,7 +96,7 @@ namespace moa2d1_41
 			this.MinimizeBox = false;
 			this.Name = "VersionForm";
 			this.ShowInTaskbar = false;
-			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "バージョン情報";
 			this.ResumeLayout(false);
 
