@@ -17,7 +17,7 @@ namespace DexterLib
 		int CurrentStream { get; set; }
 		double FrameRate { get; }
 		double StreamLength { get; }
-		void WriteBitmapBits(double StreamTime, int Width, int Height, string Filename);
+		void WriteBitmapBits(double StreamTime, int Width, int Height, string BitmapPath);
 	}
 
 	public class MediaDetClass : IMediaDet
@@ -72,7 +72,7 @@ namespace DexterLib
 			}
 		}
 
-		public void WriteBitmapBits(double StreamTime, int Width, int Height, string Filename)
+		public void WriteBitmapBits(double StreamTime, int Width, int Height, string BitmapPath)
 		{
 			double rate = FrameRate;
 			// The frame shown at StreamTime, the last one at or past the end; ffmpeg starts at the first
@@ -86,7 +86,7 @@ namespace DexterLib
 			// Written with Bitmap.Save so that the path is used as given, as VideoForm reads it back.
 			using (Bitmap image = new Bitmap(new MemoryStream(bmp)))
 			{
-				image.Save(Filename, ImageFormat.Bmp);
+				image.Save(BitmapPath, ImageFormat.Bmp);
 			}
 		}
 	}

@@ -26,7 +26,7 @@ namespace DirectShow
 				MemoryStream output = new MemoryStream();
 				p.StandardOutput.BaseStream.CopyTo(output);
 				p.WaitForExit();
-				if (p.ExitCode != 0) throw new COMException(program + " failed on " + args[args.Length - 1], E_FAIL);
+				if (p.ExitCode != 0) throw new COMException(program + " " + info.Arguments + " failed", E_FAIL);
 				return output.ToArray();
 			}
 		}

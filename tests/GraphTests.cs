@@ -34,11 +34,11 @@ namespace moa2d1_41.Tests
 			return Ui.Get<Label>(graph, name).Text;
 		}
 
-		/// <summary>Whether a pixel of the colour lies within 6 px of the point.</summary>
-		static bool Near(Bitmap shot, int x, int y, Color colour)
+		/// <summary>Whether a pixel of the colour lies within the distance (6 px) of the point.</summary>
+		static bool Near(Bitmap shot, int x, int y, Color colour, int distance = 6)
 		{
-			for (int i = Math.Max(0, x - 6); i <= Math.Min(shot.Width - 1, x + 6); i++)
-				for (int j = Math.Max(0, y - 6); j <= Math.Min(shot.Height - 1, y + 6); j++)
+			for (int i = Math.Max(0, x - distance); i <= Math.Min(shot.Width - 1, x + distance); i++)
+				for (int j = Math.Max(0, y - distance); j <= Math.Min(shot.Height - 1, y + distance); j++)
 					if (shot.GetPixel(i, j).ToArgb() == colour.ToArgb()) return true;
 			return false;
 		}
@@ -108,11 +108,7 @@ namespace moa2d1_41.Tests
 			Assert.NotEqual("0", Label(graph, "dis_XGraphLabel7"));
 			using (Bitmap shot = Ui.Screen(Plot(graph)))
 			{
-				bool red = false;
-				for (int x = 0; x < shot.Width && !red; x++)
-					for (int y = 0; y < shot.Height && !red; y++)
-						red = shot.GetPixel(x, y).ToArgb() == Color.Red.ToArgb();
-				Assert.True(red);
+				Assert.True(Near(shot, 0, 0, Color.Red, Math.Max(shot.Width, shot.Height)));
 			}
 
 			Ui.Get<RadioButton>(graph, "peRadioButton").Checked = true;

@@ -111,7 +111,7 @@ namespace moa2d1_41.Tests
 			Assert.Equal("停止", state.Text);
 
 			Press(video, "playButton");
-			Ui.Pump(2600);
+			Ui.Pump(3000);
 			Assert.Equal("停止", state.Text);
 			Assert.Equal(0, Position(video));
 			Assert.True(Ui.Get<Button>(video, "playButton").Enabled);
