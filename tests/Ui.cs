@@ -140,6 +140,7 @@ namespace moa2d1_41.Tests
 				{
 					string dir = Path.Combine(Path.GetTempPath(), "moa2d-tests-" + Process.GetCurrentProcess().Id);
 					Directory.CreateDirectory(dir);
+					AppDomain.CurrentDomain.ProcessExit += delegate { Directory.Delete(dir, true); };
 					video = Path.Combine(dir, "ball.avi");
 					Process p = Process.Start(new ProcessStartInfo("ffmpeg", "-v error -y -f lavfi -i testsrc=duration=2:size=320x240:rate=10 \"" + video + "\"") { UseShellExecute = false });
 					p.WaitForExit();
@@ -188,6 +189,8 @@ namespace moa2d1_41.Tests
 
 		public Dialogs File(FileDialog dialog, string path)
 		{
+			// Mono's file dialog otherwise opens in the folder it remembers in ~/.mono, which may be gone.
+			dialog.InitialDirectory = Path.GetDirectoryName(path);
 			return Press(dialog, "openSaveButton", f => Ui.Get<ComboBox>(dialog, "fileNameComboBox").Text = path);
 		}
 
