@@ -49,11 +49,11 @@ namespace moa2d1_41.Tests
 		public void PrintYieldsAPdfAndPreviewCapturesTheWindow(string name)
 		{
 			Form window = Window(name);
-			bool main = window is MainForm;
+			bool isMain = window is MainForm;
 			string[] before = Pdfs();
 			using (new Dialogs().Press(Ui.Get<PrintDialog>(window, "printDialog1"), "accept_button"))
 			{
-				Ui.Menu(window, main ? "printMenuItem" : "printMenu");
+				Ui.Menu(window, isMain ? "printMenuItem" : "printMenu");
 			}
 			string[] added = new string[0];
 			for (int wait = 0; wait < 300 && added.Length == 0; wait++)
@@ -75,7 +75,7 @@ namespace moa2d1_41.Tests
 				preview.Close();
 			}))
 			{
-				Ui.Menu(window, main ? "printPreviewItem" : "previewMenu");
+				Ui.Menu(window, isMain ? "printPreviewItem" : "previewMenu");
 			}
 			Assert.NotNull(captured);
 			int same = 0, samples = 0;
