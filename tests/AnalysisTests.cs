@@ -20,12 +20,6 @@ namespace moa2d1_41.Tests
 			Ui.Quit(main);
 		}
 
-		// Frames 0-4, 0.1 s apart: x moves 20 px a frame, y falls (on screen) 10, 20, 30, 40 px.
-		void PlotFall()
-		{
-			Ui.Plot(video, 10, 100, 30, 110, 50, 130, 70, 160, 90, 200);
-		}
-
 		[Fact]
 		public void AClickStoresThePointCountsOncePerFrameAndMovesOn()
 		{
@@ -81,8 +75,7 @@ namespace moa2d1_41.Tests
 		[Fact]
 		public void KnownPixelsAndScaleGiveTheDistancesVelocitiesAndAccelerations()
 		{
-			Ui.Scale(video, 100, "1", "m");
-			PlotFall();
+			Ui.ScaledFall(video);
 			video.Calculation();
 			Assert.Equal(new[] { 0, 0.1, 0.2, 0.3, 0.4 }, video.TimeData);
 			Assert.Equal(new[] { 0, 0.2, 0.4, 0.6, 0.8 }, video.xDisData);
@@ -106,8 +99,7 @@ namespace moa2d1_41.Tests
 		[Fact]
 		public void KineticPlusPotentialEnergyIsTheirSum()
 		{
-			Ui.Scale(video, 100, "1", "m");
-			PlotFall();
+			Ui.ScaledFall(video);
 			video.Calculation();
 			for (int i = 1; i <= 3; i++)
 			{
@@ -132,8 +124,7 @@ namespace moa2d1_41.Tests
 		[Fact]
 		public void AnUnfilledEntryStaysOutOfTheRangeThatTheSpringEnergiesUse()
 		{
-			Ui.Scale(video, 100, "1", "m");
-			PlotFall();
+			Ui.ScaledFall(video);
 			video.protCount = 6;   // one more than the frames plotted, as in a file saved with a point left out
 			video.Calculation();
 			Assert.Equal(-1.1111, video.xDisData[5]);

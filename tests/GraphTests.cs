@@ -14,9 +14,7 @@ namespace moa2d1_41.Tests
 		public GraphTests()
 		{
 			video = Ui.Open(main, Ui.Video);
-			Ui.Scale(video, 100, "1", "m");
-			// Frames 0-4: x moves 20 px a frame, y falls 10, 20, 30, 40 px.
-			Ui.Plot(video, 10, 100, 30, 110, 50, 130, 70, 160, 90, 200);
+			Ui.ScaledFall(video);
 		}
 
 		public void Dispose()

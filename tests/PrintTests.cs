@@ -25,8 +25,7 @@ namespace moa2d1_41.Tests
 			if (name == "MainForm") return main;
 			VideoForm video = Ui.Open(main, Ui.Video);
 			if (name == "VideoForm") return video;
-			Ui.Scale(video, 100, "1", "m");
-			Ui.Plot(video, 10, 100, 30, 110, 50, 130, 70, 160, 90, 200);
+			Ui.ScaledFall(video);
 			Ui.Menu(main, name == "TableForm" ? "table1MenuItem" : name == "TableForm2" ? "table2MenuItem" : name == "GraphForm" ? "graph1MenuItem" : "graph2MenuItem");
 			Form window = name == "TableForm" ? main.TForm : name == "TableForm2" ? (Form)main.TForm2 : name == "GraphForm" ? (Form)main.GForm : main.GForm2;
 			Ui.Pump(300);

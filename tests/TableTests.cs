@@ -108,8 +108,7 @@ namespace moa2d1_41.Tests
 		[Fact]
 		public void ChoosingAnotherPotentialEnergyModelRewritesTheEnergyTable()
 		{
-			Ui.Scale(video, 100, "1", "m");
-			Ui.Plot(video, 10, 100, 30, 110, 50, 130, 70, 160, 90, 200);
+			Ui.ScaledFall(video);
 			Ui.Menu(main, "table2MenuItem");
 			TableForm2 table = main.TForm2;
 			Ui.Get<RadioButton>(table, "peRadioButton").Checked = true;

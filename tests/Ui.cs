@@ -97,6 +97,16 @@ namespace moa2d1_41.Tests
 			}
 		}
 
+		/// <summary>
+		/// 1 m over 100 px, then a point on frames 0-4: x moves 20 px a frame, y falls (on screen) 10, 20, 30
+		/// and 40 px.
+		/// </summary>
+		public static void ScaledFall(VideoForm video)
+		{
+			Scale(video, 100, "1", "m");
+			Plot(video, 10, 100, 30, 110, 50, 130, 70, 160, 90, 200);
+		}
+
 		/// <summary>Sets the reference length: 設定開始, two clicks, the length and its unit, 設定完了.</summary>
 		public static void Scale(VideoForm video, int pixels, string length, string unit)
 		{
