@@ -90,7 +90,6 @@ namespace moa2d1_41
 			this.cancelButton.Size = new System.Drawing.Size(75, 23);
 			this.cancelButton.TabIndex = 3;
 			this.cancelButton.Text = "キャンセル";
-			this.cancelButton.Click += new System.EventHandler(this.cancelButton_Click);
 			// 
 			// PassForm
 			// 
@@ -128,11 +127,6 @@ namespace moa2d1_41
 				MessageBox.Show("パスワードが違います。","パスワードエラー",MessageBoxButtons.OK,MessageBoxIcon.Error);
 				passTextBox.Text = "";
 			}
-		}
-
-		private void cancelButton_Click(object sender, System.EventArgs e)
-		{
-			Close();
 		}
 	}
 }
