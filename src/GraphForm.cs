@@ -2280,6 +2280,7 @@ namespace moa2d1_41
 			if(result == DialogResult.OK)
 			{
 				CaptureGForm();
+				printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController();
 				printDocument1.Print();
 			}
 		}

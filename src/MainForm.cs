@@ -415,24 +415,24 @@ namespace moa2d1_41
 
 		void TryReadFile()
 		{
-			// The result menus and Save are enabled only once the video has loaded, and they are
-			// not disabled again here.
+			// The result menus and Save are enabled before ReadFile shows the video window, whose
+			// menu bar copies this menu then; they are not disabled again here.
+			resultMenuItem.Enabled = true;
+			if(tableMenuItem.Enabled==false)
+			{
+				tableMenuItem.Enabled = true;
+			}
+			if(graphMenuItem.Enabled==false)
+			{
+				graphMenuItem.Enabled = true;
+			}
+			if(menuItem4.Enabled==false)
+			{
+				menuItem4.Enabled = true;
+			}
 			if(VForm.ReadFile()==true)
 			{
 				VForm.Show();
-				resultMenuItem.Enabled = true;
-				if(tableMenuItem.Enabled==false)
-				{
-					tableMenuItem.Enabled = true;
-				}
-				if(graphMenuItem.Enabled==false)
-				{
-					graphMenuItem.Enabled = true;
-				}
-				if(menuItem4.Enabled==false)
-				{
-					menuItem4.Enabled = true;
-				}
 			}
 		}
 
@@ -778,6 +778,7 @@ namespace moa2d1_41
 			if(result==DialogResult.OK)
 			{
 				CaptureScreen();
+				printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController();
 				printDocument1.Print();
 			}
 		}

@@ -1783,6 +1783,7 @@ namespace moa2d1_41 {
                 // The capture happens only after the user confirms the print dialog. The snapshot
                 // then shows the form as it is at that moment.
                 CaptureTForm();
+                printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController();
                 printDocument1.Print();
             }
         }

@@ -1596,6 +1596,7 @@ namespace moa2d1_41
 				// The capture runs after the print dialog has closed, so the copy is taken from
 				// the window without the dialog over it.
 				CaptureTForm();
+				printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController();
 				printDocument1.Print();
 			}
 		}

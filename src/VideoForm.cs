@@ -1751,6 +1751,7 @@ namespace moa2d1_41
 			DialogResult result = printDialog1.ShowDialog();
 			if (result == DialogResult.OK) {
 				CaptureVForm();
+				this.printDocument1.PrintController = new System.Drawing.Printing.StandardPrintController();
 				this.printDocument1.Print();
 			}
 		}

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -10,6 +11,11 @@ namespace moa2d1_41.Tests
 		static string Settings
 		{
 			get { return Path.Combine(Application.StartupPath, "moa2d.inf"); }
+		}
+
+		static MenuItem Item(Menu.MenuItemCollection items, string text)
+		{
+			return items.Cast<MenuItem>().Single(item => item.Text == text);
 		}
 
 		[Fact]
@@ -26,9 +32,12 @@ namespace moa2d1_41.Tests
 				Assert.False(main.resultMenuItem.Enabled);
 				Assert.False(main.menuItem4.Enabled);
 
-				Ui.Open(main, Ui.Video);
+				VideoForm video = Ui.Open(main, Ui.Video);
 				Assert.True(main.resultMenuItem.Enabled);
 				Assert.True(main.menuItem4.Enabled);
+				// The video window's menu bar is Mono's copy of the main menu, made when the window first shows.
+				Assert.True(Item(video.MergedMenu.MenuItems, "表示").Enabled);
+				Assert.True(Item(Item(video.MergedMenu.MenuItems, "ファイル").MenuItems, "データを保存する").Enabled);
 			}
 			finally { Ui.Quit(main); }
 		}

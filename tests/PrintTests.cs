@@ -45,32 +45,16 @@ namespace moa2d1_41.Tests
 		[InlineData("TableForm2")]
 		[InlineData("GraphForm")]
 		[InlineData("GraphForm2")]
-		public void PrintYieldsAPdfAndPreviewCapturesTheWindow(string name)
+		public void PreviewCapturesTheWindowAndAPrintAfterItYieldsAPdf(string name)
 		{
 			Form window = Window(name);
 			bool isMain = window is MainForm;
-			string[] before = Pdfs();
-			using (new Dialogs().Press(Ui.Get<PrintDialog>(window, "printDialog1"), "accept_button"))
-			{
-				Ui.Menu(window, isMain ? "printMenuItem" : "printMenu");
-			}
-			string[] added = new string[0];
-			for (int wait = 0; wait < 300 && added.Length == 0; wait++)
-			{
-				Ui.Pump(100);
-				added = Pdfs().Except(before).ToArray();
-			}
-			Assert.Single(added);
-			Ui.Pump(500);
-			Assert.StartsWith("%PDF", File.ReadAllText(added[0]).Substring(0, 4));
-
-			// Printed before the preview: under Mono a print that follows a preview of the main window
-			// can lose its spool file.
 			Bitmap screen = Ui.Screen(window);
 			Bitmap captured = null;
 			using (new Dialogs().Form<PrintPreviewDialog>(preview =>
 			{
 				captured = Ui.Get<Bitmap>(window, "memoryImage");
+				Ui.Pump(500);	// the preview renders its pages, and takes over the document's print controller then
 				preview.Close();
 			}))
 			{
@@ -88,6 +72,22 @@ namespace moa2d1_41.Tests
 				}
 			Assert.True(same >= samples * 95 / 100, same + " of " + samples + " pixels match the window");
 			Assert.True(colours.Count > 1);
+
+			// 印刷 after 印刷プレビュー still reaches the printer.
+			string[] before = Pdfs();
+			using (new Dialogs().Press(Ui.Get<PrintDialog>(window, "printDialog1"), "accept_button"))
+			{
+				Ui.Menu(window, isMain ? "printMenuItem" : "printMenu");
+			}
+			string[] added = new string[0];
+			for (int wait = 0; wait < 300 && added.Length == 0; wait++)
+			{
+				Ui.Pump(100);
+				added = Pdfs().Except(before).ToArray();
+			}
+			Assert.Single(added);
+			Ui.Pump(500);
+			Assert.StartsWith("%PDF", File.ReadAllText(added[0]).Substring(0, 4));
 		}
 	}
 }

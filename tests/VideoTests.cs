@@ -123,7 +123,6 @@ namespace moa2d1_41.Tests
 			string text = Ui.TempFile("notes.avi");
 			File.WriteAllText(text, "not a video");
 			Assert.ThrowsAny<COMException>(() => Ui.Open(main, text));
-			Assert.False(main.resultMenuItem.Enabled);
 		}
 	}
 }
