@@ -1172,17 +1172,21 @@ namespace moa2d1_41
 				DataMin = Math.Ceiling(DataMin * 1.1 * 10 - 0.5)/10;//　*1.1
 			}
 
+			// With no samples, or only zeros, DataMax equals DataMin; the axis then runs from 0
+			// to 1 so that the divisions by dataWide and DataMax stay finite.
+			if (DataMax == DataMin)
+			{
+				DataMax = 1;
+			}
 			// dataWide is recomputed after every override below, because the tick labels and the
-			// zero line depend on it. If DataMax equals DataMin it is 0, and the divisions by
-			// dataWide have no finite result.
+			// zero line depend on it.
 			dataWide = DataMax - DataMin;
 
 			//時間最大値TextBoxに値があったら
 			if (timeMaxTextBox.Text != "")
 			{
-				// A non-positive time entry shows an error and keeps the computed maximum. The
-				// text box is not cleared, so the message appears again on every redraw until the
-				// entry is changed.
+				// A non-positive time entry shows an error, keeps the computed maximum and clears
+				// the text box, so the message is not shown again on the next redraw.
 				if (double.Parse(timeMaxTextBox.Text) > 0)
 				{
 					timeDataMax = double.Parse(timeMaxTextBox.Text);
@@ -1190,6 +1194,7 @@ namespace moa2d1_41
 				else
 				{
 					MessageBox.Show("0より大きい数値を入力してください。", "入力エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					timeMaxTextBox.Text = "";
 				}
 			}
 			//時間ラベルの表示
@@ -1364,6 +1369,7 @@ namespace moa2d1_41
 							}
 						}
 						g.Dispose();
+						pen.Dispose();
 				}
 				else
 				{
@@ -1505,6 +1511,7 @@ namespace moa2d1_41
 							}
 						}
 								G2.Dispose();
+								pen2.Dispose();
 					}//yラジオbutton
 			}
 			else if (VForm.anaMode == 1)
@@ -1648,6 +1655,7 @@ namespace moa2d1_41
 					}
 				}
 				g.Dispose();
+				pen.Dispose();
 			}
 			// Grid and zero lines are drawn after the points, so they appear on top of them.
 			GraphDrawLine();
@@ -1694,6 +1702,10 @@ namespace moa2d1_41
 				}
 			}
 			g.Dispose();
+			pen.Dispose();
+			penRed.Dispose();
+			penBlue.Dispose();
+			penBlack.Dispose();
 		}
 
 		/// <summary>
@@ -2297,6 +2309,7 @@ namespace moa2d1_41
 		{
 			Graphics graph1 = this.CreateGraphics();
 			Size displaySize = base.Size;
+			if (memoryImage != null) memoryImage.Dispose();
 			memoryImage = new Bitmap(displaySize.Width, displaySize.Height, graph1);
 			Graphics memoryGrp = Graphics.FromImage(memoryImage);
 			IntPtr hDC1 = graph1.GetHdc();
@@ -2315,6 +2328,8 @@ namespace moa2d1_41
 			// Device contexts must be released before the Graphics objects are used again.
 			graph1.ReleaseHdc(hDC1);
 			memoryGrp.ReleaseHdc(hDC2);
+			graph1.Dispose();
+			memoryGrp.Dispose();
 		}
 
 		private void timeGraphLabel7_Click(object sender, System.EventArgs e)

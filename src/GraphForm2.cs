@@ -786,6 +786,10 @@ namespace moa2d1_41
 				DataMin=0;}
 			else{
 				DataMin=Math.Ceiling(DataMin*2*10-0.5)/10;}
+			// With no samples, or only zeros, the axis runs from 0 to 1 so that the divisions
+			// by DataMax and DataMax - DataMin stay finite.
+			if(DataMax==DataMin){
+				DataMax=1;}
 
 			
 
@@ -803,6 +807,7 @@ namespace moa2d1_41
 					"入力エラー",
 					MessageBoxButtons.OK,
 					MessageBoxIcon.Error);
+				timeMaxTextBox.Text="";
 			}
 			timeGraphLabel7.Text = timeDataMax.ToString();
 			// The tick labels sit at sixths of the maximum, rounded to two decimals. With a
@@ -918,7 +923,7 @@ namespace moa2d1_41
 			dis_XGraphLabel1.Text = (DataMin).ToString();
 
 			// Row of the zero line, measured from the top. For example, DataMax 10, DataMin -5 and
-			// height 228 give 10/15*228 = 152. When DataMax equals DataMin the divisor is zero.
+			// height 228 give 10/15*228 = 152.
 			xD_yZeroPoint=(int)(DataMax/(DataMax - DataMin)*graphPanel2.Height);
 
 			// Drawing goes straight onto the panel and is not kept. Any repaint erases it, which
@@ -953,6 +958,7 @@ namespace moa2d1_41
 
 			}
 			g.Dispose();
+			p.Dispose();
 			GraphDrawLine();
 		}
 
@@ -976,6 +982,9 @@ namespace moa2d1_41
 				g.DrawLine(q,0,xD_yZeroPoint,graphPanel2.Width,xD_yZeroPoint);
 			}
 			g.Dispose();
+			p.Dispose();
+			q.Dispose();
+			r.Dispose();
 		}
 
 		private void UpGraphLabel(){
@@ -1170,6 +1179,7 @@ namespace moa2d1_41
 		{
 			Graphics myGraphics = this.CreateGraphics();
 			Size s = this.Size;
+			if (memoryImage != null) memoryImage.Dispose();
 			memoryImage = new Bitmap(s.Width, s.Height, myGraphics);
 			Graphics memoryGraphics = Graphics.FromImage(memoryImage);
 			IntPtr MyDC = myGraphics.GetHdc();
@@ -1178,6 +1188,8 @@ namespace moa2d1_41
 			BitBlt(MemDC, 0, 0, this.ClientRectangle.Width, this.ClientRectangle.Height, MyDC, 0, 0, 0x00CC0020);
 			myGraphics.ReleaseHdc(MyDC);
 			memoryGraphics.ReleaseHdc(MemDC);
+			myGraphics.Dispose();
+			memoryGraphics.Dispose();
 
 		}
 

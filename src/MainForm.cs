@@ -568,6 +568,8 @@ namespace moa2d1_41
 					System.IO.FileStream fs = new System.IO.FileStream(FName, System.IO.FileMode.Open);
 					System.IO.StreamReader sr = new System.IO.StreamReader(fs, System.Text.Encoding.GetEncoding("sjis"));
 					String line = sr.ReadToEnd();
+					sr.Close();
+					fs.Close();
 
 					String[] colSplitLine = line.Split( new char[] {','});							//カンマで切る
 
@@ -575,6 +577,7 @@ namespace moa2d1_41
 					// element 1 is the full video path.
 					String[] str1 = colSplitLine[0].Split( new char[] {'\n'});						//ファイル名だけ取り出す
 					fullVideoName = str1[1];
+					videoFileName = fullVideoName.Substring(fullVideoName.LastIndexOf('\\') + 1);
 
 					//データを取れるところまで取る
 					int length = colSplitLine.Length;
@@ -676,7 +679,7 @@ namespace moa2d1_41
 						}
 						//読み込む時映像ファイルが見つからない場合
 					}
-					catch
+					catch(System.Exception ex) when (ex is System.Runtime.InteropServices.COMException || !System.IO.File.Exists(fullVideoName))
 					{
 						try
 						{
@@ -725,8 +728,6 @@ namespace moa2d1_41
 							MessageBox.Show("このファイルのデータ有効ではありません。\nこのソフトでは読み込めません。","ファイル読み込みエラー",MessageBoxButtons.OK,MessageBoxIcon.Question);
 						}
 					}
-					sr.Close();
-					fs.Close();
 				}
 			}
 			catch
@@ -802,6 +803,7 @@ namespace moa2d1_41
 		
 			Graphics myGraphics = this.CreateGraphics();		
 			Size s = this.Size;					
+			if (memoryImage != null) memoryImage.Dispose();
 			memoryImage = new Bitmap(s.Width, s.Height, myGraphics);									
 			Graphics memoryGraphics = Graphics.FromImage(memoryImage);
 			
@@ -819,6 +821,8 @@ namespace moa2d1_41
 			// Each HDC must be released before its Graphics is used again, for example by
 			// DrawImage when the page prints.
 			memoryGraphics.ReleaseHdc(memorydc);		
+			myGraphics.Dispose();
+			memoryGraphics.Dispose();
 		}
 
 		private void envSetMenu_Click(object sender, System.EventArgs e)

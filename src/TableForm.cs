@@ -1806,6 +1806,7 @@ namespace moa2d1_41 {
             Size s = this.Size;
             // The bitmap takes its resolution from the screen Graphics, so the printed size
             // follows the screen's DPI.
+            if (memoryImage != null) memoryImage.Dispose();
             memoryImage = new Bitmap(s.Width, s.Height, myGraphics);
             Graphics memoryGraphics = System.Drawing.Graphics.FromImage(memoryImage);
 
@@ -1821,6 +1822,8 @@ namespace moa2d1_41 {
             // Until that happens the Graphics object cannot be drawn on.
             myGraphics.ReleaseHdc(dc1);
             memoryGraphics.ReleaseHdc(dc2);
+            myGraphics.Dispose();
+            memoryGraphics.Dispose();
         }
 
         private void disRadioButton1_CheckedChanged(object sender, System.EventArgs e)

@@ -1613,6 +1613,7 @@ namespace moa2d1_41
 			// so the border and title area stay blank in the image.
 			Graphics myGraphics = this.CreateGraphics();
 			Size s = this.Size;
+			if (memoryImage != null) memoryImage.Dispose();
 			memoryImage = new Bitmap(s.Width ,s.Height , myGraphics);
 			Graphics memoryGraphics =Graphics.FromImage(memoryImage);
 			IntPtr dc1 =myGraphics.GetHdc();
@@ -1620,6 +1621,8 @@ namespace moa2d1_41
 			BitBlt(dc2,0,0,this.ClientRectangle.Width,this.ClientRectangle.Height,dc1,0,0,13369376);
 			myGraphics.ReleaseHdc(dc1);
 			memoryGraphics.ReleaseHdc(dc2);
+			myGraphics.Dispose();
+			memoryGraphics.Dispose();
 		}
 
 		private void TableForm2_Load(object sender, System.EventArgs e)

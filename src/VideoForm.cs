@@ -1082,6 +1082,8 @@ namespace moa2d1_41
 					g.DrawEllipse(redp, (int)Math.Floor((double)PosData[FrameNo, 0] * 1.7 + 0.5) - radius, (int)Math.Floor((double)PosData[FrameNo, 1] * 1.7 + 0.5) - radius, radius * 2, radius * 2);
 					g.Dispose();
 				}
+				redp.Dispose();
+				hb.Dispose();
 			}
 		}
 		#endregion
@@ -1540,6 +1542,7 @@ namespace moa2d1_41
 						Pen redp = new Pen(Color.Red, 3);
 						SPoint.DrawEllipse(redp, scallPrex - 2, scallPrey - 2, 4, 4);
 						SPoint.Dispose();
+						redp.Dispose();
 						scallStartPoint = true;
 						scallHelpLabel.Text = "次にもう一方の端をクリックしてください。";
 						if (scallTextBox.Enabled == true) {
@@ -1556,6 +1559,7 @@ namespace moa2d1_41
 						Pen redp = new Pen(Color.Red, 3);
 						SPoint.DrawEllipse(redp, scallEndx - 2, scallEndy - 2, 4, 4);
 						SPoint.Dispose();
+						redp.Dispose();
 						scallStartPoint = false;
 						scallButton.Text = "設定完了";
 						scallButton.Enabled = true;
@@ -1583,6 +1587,8 @@ namespace moa2d1_41
 					Graphics SPoint = pictureBox1.CreateGraphics();
 					SPoint.DrawEllipse(redp, scallPrex - 2, scallPrey - 2, 4, 4);
 					SPoint.Dispose();
+					redp.Dispose();
+					RSScall.Dispose();
 				}
 			}
 		}
@@ -1765,6 +1771,7 @@ namespace moa2d1_41
 		void CaptureVForm() {
 			Graphics myGraphics = this.CreateGraphics();
 			Size s = this.Size;
+			if (memoryImage != null) memoryImage.Dispose();
 			memoryImage = new Bitmap(s.Width,s.Height,myGraphics);
 			Graphics memoryGraphics = Graphics.FromImage(memoryImage);
 			IntPtr dc1 = myGraphics.GetHdc();
@@ -1774,6 +1781,8 @@ namespace moa2d1_41
 			BitBlt(dc2,0,0,this.ClientRectangle.Width,this.ClientRectangle.Height,dc1,0,0,13369376);
 			myGraphics.ReleaseHdc(dc1);
 			memoryGraphics.ReleaseHdc(dc2);
+			myGraphics.Dispose();
+			memoryGraphics.Dispose();
 		}
 		#endregion
 		#region ウインドウサイズ拡大
