@@ -405,10 +405,6 @@ namespace moa2d1_41
 			VProc.GForm2 = GForm2;
 
 			VForm = VProc;
-			TForm = (TableForm)TForm;
-			GForm = (GraphForm)GForm;
-			TForm2 = (TableForm2)TForm2;
-			GForm2 =(GraphForm2)GForm2;
 
 			VProc.MdiParent = this;
 		}
@@ -441,7 +437,7 @@ namespace moa2d1_41
 		{
 			
 			openVideoFileDialog.Filter = "メディアファイル (*.mpg, *.mpeg, *.avi, *.wmv ,etc)|*.mpg;*.mpeg;*.avi;*.wma;*.mov;*.wav;*.wmv;*.WMV;";
-			if((DialogResult)DialogResult.OK == openVideoFileDialog.ShowDialog())
+			if(DialogResult.OK == openVideoFileDialog.ShowDialog())
 			{
 				VFormRelation();
 				fullVideoName = openVideoFileDialog.FileName;
@@ -687,7 +683,7 @@ namespace moa2d1_41
 							if(result == DialogResult.OK)
 							{
 								openVideoFileDialog.Filter = "メディアファイル (*.mpg *.mpeg *.avi *.wma *.mov *.wav)|*.mpg;*.mpeg;*.avi;*.wma;*.mov;*.wav;";
-								if((DialogResult)DialogResult.OK == openVideoFileDialog.ShowDialog())
+								if(DialogResult.OK == openVideoFileDialog.ShowDialog())
 								{
 									VFormRelation();
 									fullVideoName = openVideoFileDialog.FileName;
@@ -840,9 +836,7 @@ namespace moa2d1_41
 			TProc.GForm = GForm;
 			TProc.VForm = VForm;
 
-			VForm = (VideoForm)VForm;
 			TForm = TProc;
-			GForm = (GraphForm)GForm;
 
 			TProc.MdiParent = this;
 			// cmChange 0 means no reference length has been set. The form has already been created
@@ -865,8 +859,6 @@ namespace moa2d1_41
 			GProc.TForm = TForm;
 			GProc.MForm = this;
 
-			VForm = (VideoForm)VForm;
-			TForm = (TableForm)TForm;
 			GForm = GProc;
 			GProc.MdiParent = this;
 
@@ -1005,9 +997,7 @@ namespace moa2d1_41
 			TProc2.GForm2 = GForm2;
 			TProc2.VForm = VForm;
 
-			VForm = (VideoForm)VForm;
 			TForm2 = TProc2;
-			GForm2 = (GraphForm2)GForm2;
 
 			TProc2.MdiParent = this;
 			if(VForm.cmChange==0)
@@ -1029,8 +1019,6 @@ namespace moa2d1_41
 			GProc2.TForm2 = TForm2;
 			GProc2.MForm = this;
 
-			VForm = (VideoForm)VForm;
-			TForm2 = (TableForm2)TForm2;
 			GForm2 = GProc2;
 			GProc2.MdiParent = this;
 
