@@ -798,7 +798,6 @@ namespace moa2d1_41
 			timeDataMax = Math.Floor((timeDataMax+VForm.OneFrameTime*VForm.MoveRate)*100 + 0.5)/100;
 
 			if(timeMaxTextBox.Text=="") {
-				timeDataMax = timeDataMax;
 			}else if(Double.Parse(timeMaxTextBox.Text)>0){
 				timeDataMax = Double.Parse(timeMaxTextBox.Text);
 			}else{
@@ -937,21 +936,21 @@ namespace moa2d1_41
 				// They still take part in the DataMax search.
 				if(Data[i]!=-1.1111 && Data[i]>=0)
 				{
-					x=(int)((double)(graphPanel2.Width*VForm.TimeData[i]/(timeDataMax)));
+					x=(int)(graphPanel2.Width*VForm.TimeData[i]/(timeDataMax));
 					// Values of zero or more map linearly, so DataMax lands at the top (y = 0) and
 					// 0 lands on xD_yZeroPoint. With zero point 152 and DataMax 10, a value of 5
 					// lands at y = 76.
-					y=(int)(0-((double)(xD_yZeroPoint*Data[i]/DataMax - xD_yZeroPoint)));
+					y=(int)(0-(xD_yZeroPoint*Data[i]/DataMax - xD_yZeroPoint));
 
 					g.DrawEllipse(p,x-5,y-5,10,10);
 				}else if(Data[i]!=-1.1111 && Data[i]<0)
 				{
-					x=(int)((double)(graphPanel2.Width*VForm.TimeData[i]/(timeDataMax)));
+					x=(int)(graphPanel2.Width*VForm.TimeData[i]/(timeDataMax));
 					// Negative values scale from the zero line down, so DataMin lands at the panel
 					// bottom. With height 228, zero point 152 and DataMin -5, a value of -2.5
 					// lands at y = 190.
-					y=(int)((double)((graphPanel2.Height-xD_yZeroPoint)*Data[i]/DataMin
-						+ xD_yZeroPoint));
+					y=(int)((graphPanel2.Height-xD_yZeroPoint)*Data[i]/DataMin
+						+ xD_yZeroPoint);
 
 					g.DrawEllipse(p,x-5,y-5,10,10);
 				}
@@ -966,7 +965,6 @@ namespace moa2d1_41
 			Graphics g = graphPanel2.CreateGraphics();
 			Pen p = new Pen(Color.Black, 1);
 			Pen q = new Pen(Color.Red, 2);
-			Pen r = new Pen(Color.Black, 2);
 
 			p.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
 
@@ -984,7 +982,6 @@ namespace moa2d1_41
 			g.Dispose();
 			p.Dispose();
 			q.Dispose();
-			r.Dispose();
 		}
 
 		private void UpGraphLabel(){
