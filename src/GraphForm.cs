@@ -2323,7 +2323,7 @@ namespace moa2d1_41
 				hDC1,
 				0,
 				0,
-				13369376
+				MainForm.SRCCOPY
 				);
 			// Device contexts must be released before the Graphics objects are used again.
 			graph1.ReleaseHdc(hDC1);

@@ -1182,7 +1182,7 @@ namespace moa2d1_41
 			IntPtr MyDC = myGraphics.GetHdc();
 			IntPtr MemDC = memoryGraphics.GetHdc();
 			// Only the client area is copied, although the bitmap is sized to the whole form.
-			BitBlt(MemDC, 0, 0, this.ClientRectangle.Width, this.ClientRectangle.Height, MyDC, 0, 0, 0x00CC0020);
+			BitBlt(MemDC, 0, 0, this.ClientRectangle.Width, this.ClientRectangle.Height, MyDC, 0, 0, MainForm.SRCCOPY);
 			myGraphics.ReleaseHdc(MyDC);
 			memoryGraphics.ReleaseHdc(MemDC);
 			myGraphics.Dispose();

@@ -79,7 +79,7 @@ namespace moa2d1_41
 		[DllImport("gdi32.dll", EntryPoint = "BitBlt")]
 		public static extern long BitBlt(IntPtr hdcDest, int nXDest, int nYDest, int nWidth, int nHeight, IntPtr hdcSrc, int nXSrc, int nYSrc, int dwRop);
 
-		private const int SRCCOPY = 0x00CC0020;
+		internal const int SRCCOPY = 0x00CC0020;
 
 		internal int radius = 10;
 

@@ -1815,8 +1815,8 @@ namespace moa2d1_41 {
 
             // Copies only the client area, starting at its top-left corner, into a bitmap sized to
             // the whole form. Any part of the bitmap outside the client rectangle is left
-            // unfilled. 13369376 is the raster operation code passed as dwRop.
-            BitBlt(dc2, 0, 0, this.ClientRectangle.Width, this.ClientRectangle.Height, dc1, 0, 0, 13369376);
+            // unfilled.
+            BitBlt(dc2, 0, 0, this.ClientRectangle.Width, this.ClientRectangle.Height, dc1, 0, 0, MainForm.SRCCOPY);
 
             // Each device context taken with GetHdc is handed back to the Graphics it came from.
             // Until that happens the Graphics object cannot be drawn on.

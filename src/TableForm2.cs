@@ -1618,7 +1618,7 @@ namespace moa2d1_41
 			Graphics memoryGraphics =Graphics.FromImage(memoryImage);
 			IntPtr dc1 =myGraphics.GetHdc();
 			IntPtr dc2 =memoryGraphics.GetHdc();
-			BitBlt(dc2,0,0,this.ClientRectangle.Width,this.ClientRectangle.Height,dc1,0,0,13369376);
+			BitBlt(dc2,0,0,this.ClientRectangle.Width,this.ClientRectangle.Height,dc1,0,0,MainForm.SRCCOPY);
 			myGraphics.ReleaseHdc(dc1);
 			memoryGraphics.ReleaseHdc(dc2);
 			myGraphics.Dispose();

@@ -1776,9 +1776,8 @@ namespace moa2d1_41
 			Graphics memoryGraphics = Graphics.FromImage(memoryImage);
 			IntPtr dc1 = myGraphics.GetHdc();
 			IntPtr dc2 = memoryGraphics.GetHdc();
-			// The raster code 13369376 is SRCCOPY. Only the client area is copied into a bitmap
-			// sized to the whole form.
-			BitBlt(dc2,0,0,this.ClientRectangle.Width,this.ClientRectangle.Height,dc1,0,0,13369376);
+			// Only the client area is copied into a bitmap sized to the whole form.
+			BitBlt(dc2,0,0,this.ClientRectangle.Width,this.ClientRectangle.Height,dc1,0,0,MainForm.SRCCOPY);
 			myGraphics.ReleaseHdc(dc1);
 			memoryGraphics.ReleaseHdc(dc2);
 			myGraphics.Dispose();

@@ -131,7 +131,7 @@ namespace moa2d1_41.Tests
 				using (Graphics target = Graphics.FromImage(shot))
 				{
 					IntPtr from = source.GetHdc(), to = target.GetHdc();
-					BitBlt(to, 0, 0, shot.Width, shot.Height, from, 0, 0, 0x00CC0020);
+					BitBlt(to, 0, 0, shot.Width, shot.Height, from, 0, 0, MainForm.SRCCOPY);
 					source.ReleaseHdc(from);
 					target.ReleaseHdc(to);
 				}
