@@ -48,7 +48,7 @@ namespace DexterLib
 			}
 			string type;
 			if (!stream.TryGetValue("streams.stream.0.codec_type", out type) || type != "video")
-				throw new COMException("Stream " + currentStream + " is not a video stream", unchecked((int)0x80004005));
+				throw new COMException("Stream " + currentStream + " is not a video stream", FFmpeg.E_FAIL);
 			return stream;
 		}
 
@@ -82,7 +82,7 @@ namespace DexterLib
 			string seek = Math.Max(0, (frame - 0.5) / rate).ToString("0.######", System.Globalization.CultureInfo.InvariantCulture);
 			byte[] bmp = FFmpeg.Run("ffmpeg", "-v", "error", "-ss", seek, "-i", filename, "-map", "0:" + currentStream,
 				"-frames:v", "1", "-vf", "scale=" + Width + ":" + Height, "-pix_fmt", "bgr24", "-f", "image2pipe", "-c:v", "bmp", "-");
-			if (bmp.Length == 0) throw new COMException("No frame at " + StreamTime + " s in " + filename, unchecked((int)0x80004005));
+			if (bmp.Length == 0) throw new COMException("No frame at " + StreamTime + " s in " + filename, FFmpeg.E_FAIL);
 			// Written with Bitmap.Save so that the path is used as given, as VideoForm reads it back.
 			using (Bitmap image = new Bitmap(new MemoryStream(bmp)))
 			{

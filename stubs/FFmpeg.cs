@@ -9,7 +9,7 @@ namespace DirectShow
 {
 	internal static class FFmpeg
 	{
-		const int E_FAIL = unchecked((int)0x80004005);
+		internal const int E_FAIL = unchecked((int)0x80004005);
 
 		// Runs a program with the given arguments and returns what it wrote to standard output.
 		internal static byte[] Run(string program, params string[] args)
