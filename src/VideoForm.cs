@@ -881,9 +881,9 @@ namespace moa2d1_41
 				PosData[i, 1] = -1;
 				// Frame times are rounded to 1e-7 s, the 100 ns unit of DirectShow positions.
 				// Example: at 30 fps, frame 1 is 0.0333333 s.
-				TimeTable[i] = Math.Floor((double)i / m_objMediaDet.FrameRate * 10000000 + 0.5) / 10000000;
+				TimeTable[i] = Math.Floor(i / m_objMediaDet.FrameRate * 10000000 + 0.5) / 10000000;
 			}
-			OneFrameTime = (double)1 / m_objMediaDet.FrameRate;
+			OneFrameTime = 1 / m_objMediaDet.FrameRate;
 			WriteBitmap();
 			UpTrackBar();
 			UpdateStatusBar();
@@ -1077,9 +1077,9 @@ namespace moa2d1_41
 					// In enlarged mode the stored coordinates, which are kept at standard size,
 					// are scaled by 1.7 for display. Example: x = 100 is drawn at 170.
 					if (PosData[trackBar1.Value, 0] != -1) {
-						g.FillEllipse(hb, (int)Math.Floor((double)PosData[trackBar1.Value, 0] * 1.7 + 0.5) - radius, (int)Math.Floor((double)PosData[trackBar1.Value, 1] * 1.7 + 0.5) - radius, radius * 2, radius * 2);
+						g.FillEllipse(hb, (int)Math.Floor(PosData[trackBar1.Value, 0] * 1.7 + 0.5) - radius, (int)Math.Floor(PosData[trackBar1.Value, 1] * 1.7 + 0.5) - radius, radius * 2, radius * 2);
 					}
-					g.DrawEllipse(redp, (int)Math.Floor((double)PosData[FrameNo, 0] * 1.7 + 0.5) - radius, (int)Math.Floor((double)PosData[FrameNo, 1] * 1.7 + 0.5) - radius, radius * 2, radius * 2);
+					g.DrawEllipse(redp, (int)Math.Floor(PosData[FrameNo, 0] * 1.7 + 0.5) - radius, (int)Math.Floor(PosData[FrameNo, 1] * 1.7 + 0.5) - radius, radius * 2, radius * 2);
 					g.Dispose();
 				}
 				redp.Dispose();
@@ -1124,13 +1124,13 @@ namespace moa2d1_41
 				// rescaled.
 				for(int i = 0; i < AllFrame ; i++){
 					if (PosData[i, 0] != -1) {
-						PosData[i, 0] = (int)Math.Floor((double)PosData[i, 0] * 1.7 + 0.5);
-						PosData[i, 1] = (int)Math.Floor((double)PosData[i, 1] * 1.7 + 0.5);
+						PosData[i, 0] = (int)Math.Floor(PosData[i, 0] * 1.7 + 0.5);
+						PosData[i, 1] = (int)Math.Floor(PosData[i, 1] * 1.7 + 0.5);
 					}
 				}
 				if (cmChange != 0) {
-					scallXDiff = (int)Math.Floor((double)scallXDiff * 1.7 + 0.5);
-					scallYDiff = (int)Math.Floor((double)scallYDiff * 1.7 + 0.5);
+					scallXDiff = (int)Math.Floor(scallXDiff * 1.7 + 0.5);
+					scallYDiff = (int)Math.Floor(scallYDiff * 1.7 + 0.5);
 					// The scale is recomputed from the rescaled reference line, rounded to 3
 					// decimals. The text box value is used here without the m/cm division applied
 					// in scallButton_Click.
@@ -1210,7 +1210,7 @@ namespace moa2d1_41
 				double xVelMinY = 0;
 				// This starts as a large value so that the first Math.Min picks the first plotted
 				// frame's time.
-				double zeroFrame = (double)AllFrame;
+				double zeroFrame = AllFrame;
 			//プロット数~配列を初期化
 			if (protCount != 0) {
 				TimeData = new double[protCount];
