@@ -1063,7 +1063,7 @@ namespace moa2d1_41
 			if (PosData[FrameNo, 0] != -1) {
 				int radius = MForm.radius;
 				Graphics g = pictureBox1.CreateGraphics();
-				Pen redp = new Pen(Color.White, 2);
+				Pen whitep = new Pen(Color.White, 2);
 				HatchBrush hb = new HatchBrush(HatchStyle.Percent30, Color.Yellow, Color.Transparent);
 				if (vsMode == 0) {
 					// The current frame's point is filled on every call, so it stays highlighted
@@ -1071,7 +1071,7 @@ namespace moa2d1_41
 					if (PosData[trackBar1.Value, 0] != -1) {
 						g.FillEllipse(hb, PosData[trackBar1.Value, 0] - radius, PosData[trackBar1.Value, 1] - radius, radius * 2, radius * 2);
 					}
-					g.DrawEllipse(redp, PosData[FrameNo, 0] - radius, PosData[FrameNo, 1] - radius, radius * 2, radius * 2);
+					g.DrawEllipse(whitep, PosData[FrameNo, 0] - radius, PosData[FrameNo, 1] - radius, radius * 2, radius * 2);
 					g.Dispose();
 				} else if (vsMode == 1) {
 					// In enlarged mode the stored coordinates, which are kept at standard size,
@@ -1079,10 +1079,10 @@ namespace moa2d1_41
 					if (PosData[trackBar1.Value, 0] != -1) {
 						g.FillEllipse(hb, (int)Math.Floor(PosData[trackBar1.Value, 0] * 1.7 + 0.5) - radius, (int)Math.Floor(PosData[trackBar1.Value, 1] * 1.7 + 0.5) - radius, radius * 2, radius * 2);
 					}
-					g.DrawEllipse(redp, (int)Math.Floor(PosData[FrameNo, 0] * 1.7 + 0.5) - radius, (int)Math.Floor(PosData[FrameNo, 1] * 1.7 + 0.5) - radius, radius * 2, radius * 2);
+					g.DrawEllipse(whitep, (int)Math.Floor(PosData[FrameNo, 0] * 1.7 + 0.5) - radius, (int)Math.Floor(PosData[FrameNo, 1] * 1.7 + 0.5) - radius, radius * 2, radius * 2);
 					g.Dispose();
 				}
-				redp.Dispose();
+				whitep.Dispose();
 				hb.Dispose();
 			}
 		}
@@ -1194,20 +1194,20 @@ namespace moa2d1_41
 		internal void Calculation() {
 				int PrePosX = -1;
 				int PrePosY = -1;
-				int sai = 1;
-				int sai2 = 1;
+				int xSign = 1;
+				int ySign = 1;
 				// Index 0 is the first plotted point, which is set to zero; later points fill from
 				// 1 upward.
 				int count = 1;//要素数1からカウントしていく
 				double g = 9.8;
 				double MaxX = 0;
 				double MinX = 0;
-				double xVelMaxX = 0;
-				double xVelMinX = 0;
+				double velMaxX = 0;
+				double velMinX = 0;
 				double MaxY = 0;
 				double MinY = 0;
-				double xVelMaxY = 0;
-				double xVelMinY = 0;
+				double velMaxY = 0;
+				double velMinY = 0;
 				// This starts as a large value so that the first Math.Min picks the first plotted
 				// frame's time.
 				double zeroFrame = AllFrame;
@@ -1264,23 +1264,23 @@ namespace moa2d1_41
 					protStartTime = Math.Min(TimeTable[i],zeroFrame);
 					if (PrePosX != -1) {
 						// The direction buttons give the sign of each axis. Screen y grows
-						// downward, so the "up" choices use sai2 = -1 to make upward motion
+						// downward, so the "up" choices use ySign = -1 to make upward motion
 						// positive.
 						if(this.uprpRadioButton.Checked){
-							sai = 1;
-							sai2 = -1;
+							xSign = 1;
+							ySign = -1;
 						}else if(this.uplpRadioButton.Checked){
-							sai = -1;
-							sai2 = -1;
+							xSign = -1;
+							ySign = -1;
 						}else if(this.dprpRadioButton.Checked){
-							sai = 1;
-							sai2 = 1;
+							xSign = 1;
+							ySign = 1;
 						}else if(this.dplpRadioButton.Checked){
-							sai = -1;
-							sai2 = 1;
+							xSign = -1;
+							ySign = 1;
 						}
-						distanceX = sai * (PosData[i, 0] - PrePosX);
-						distanceY = sai2 * (PosData[i, 1] - PrePosY);
+						distanceX = xSign * (PosData[i, 0] - PrePosX);
+						distanceY = ySign * (PosData[i, 1] - PrePosY);
 						time = TimeTable[i] - protStartTime;
 						TimeData[count] = Math.Floor(time * 100 + 0.5) / 100;
 						// The value is rounded half away from zero to 0.01: Floor(v*100+0.5) when
@@ -1382,23 +1382,23 @@ namespace moa2d1_41
 			}
 			for (int i = 0;i < protCount;i++) {
 				if (xVelData[i] != -1.1111) {
-					xVelMaxX = xVelData[i];
-					xVelMinX = xVelData[i];
-					xVelMaxY = yVelData[i];
-					xVelMinY = yVelData[i];
+					velMaxX = xVelData[i];
+					velMinX = xVelData[i];
+					velMaxY = yVelData[i];
+					velMinY = yVelData[i];
 					break;
 				}
 			}
 			for (int i = 0;i < protCount;i++) {
 				if (xVelData[i] != -1.1111) {
-					xVelMaxX = Math.Max(xVelData[i],xVelMaxX);
-					xVelMinX = Math.Min(xVelData[i],xVelMinX);
-					xVelMaxY = Math.Max(yVelData[i],xVelMaxY);
-					xVelMinY = Math.Min(yVelData[i],xVelMinY);
+					velMaxX = Math.Max(xVelData[i],velMaxX);
+					velMinX = Math.Min(xVelData[i],velMinX);
+					velMaxY = Math.Max(yVelData[i],velMaxY);
+					velMinY = Math.Min(yVelData[i],velMinY);
 				}
 			}
-			wAx = (xVelMaxX - xVelMinX) / 2;
-			wAy = (xVelMaxY - xVelMinY) / 2;
+			wAx = (velMaxX - velMinX) / 2;
+			wAy = (velMaxY - velMinY) / 2;
 			// Angular frequency is estimated as velocity amplitude over displacement amplitude. Ax
 			// or Ay of zero gives an infinite or NaN value.
 			wx = wAx / Ax;
