@@ -919,7 +919,7 @@ namespace moa2d1_41
 		}
 
 		//セットアップフォーム
-		internal void SFormReration()
+		internal void SFormRelation()
 		{
 			SetUpForm SProc = new SetUpForm();
 			SForm = SProc;

@@ -120,7 +120,7 @@ namespace moa2d1_41
 			if(passTextBox.Text == MForm.password)
 			{
 				Close();
-				MForm.SFormReration();
+				MForm.SFormRelation();
 			}
 			else
 			{
