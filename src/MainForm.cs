@@ -531,7 +531,7 @@ namespace moa2d1_41
 								string strxVel = VForm.xVelData[i].ToString();
 								string stryVel = VForm.yVelData[i].ToString();
 								string strxAcc = VForm.xAccData[i].ToString();
-								string strAcc = VForm.yAccData[i].ToString();
+								string stryAcc = VForm.yAccData[i].ToString();
 								if(VForm.xVelData[i]==-1.1111)
 								{
 									strxVel = null;
@@ -540,9 +540,9 @@ namespace moa2d1_41
 								if(VForm.xAccData[i]==-1.1111)
 								{
 									strxAcc = null;
-									strAcc = null;
+									stryAcc = null;
 								}
-								sw.Write(VForm.TimeData[i] + "," + VForm.xDisData[i] + "," + VForm.yDisData[i] + "," + strxVel + "," + stryVel + "," + strxAcc + "," + strAcc + "\n");
+								sw.Write(VForm.TimeData[i] + "," + VForm.xDisData[i] + "," + VForm.yDisData[i] + "," + strxVel + "," + stryVel + "," + strxAcc + "," + stryAcc + "\n");
 							}
 						}
 					}
