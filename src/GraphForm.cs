@@ -10,7 +10,7 @@ namespace moa2d1_41
 {
 	public class GraphForm : System.Windows.Forms.Form
 	{
-		private double timeDataMax = 0;  // 0-1
+		private double timeDataMax = 0;
 		private double DataMax = 0;
 		private double DataMin = 0;
 
@@ -1126,7 +1126,7 @@ namespace moa2d1_41
 		/// </summary>
 		internal void WriteGraph(double[] Data)
 		{
-			double dataWide = 0;  // 0-2
+			double dataWide = 0;
 			// The range starts at 0 on both ends, so the vertical axis always includes zero.
 			// All-positive data gives DataMin 0, and all-negative data gives DataMax 0 before
 			// rounding.
