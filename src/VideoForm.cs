@@ -1675,7 +1675,7 @@ namespace moa2d1_41
 						cmChange = Math.Floor((double.Parse(scallTextBox.Text) / Math.Sqrt(Math.Pow(scallXDiff, 2) + Math.Pow(scallYDiff, 2))) * 1000 + 0.5) / 1000;
 					}
 				} else {
-					MessageBox.Show("基準の長さが入力されていません！！\n数値を正の値で入力してください。", "設定未完了エラー", MessageBoxButtons.OK, MessageBoxIcon.Error); ;
+					MessageBox.Show("基準の長さが入力されていません！！\n数値を正の値で入力してください。", "設定未完了エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 			}
 		}
